@@ -32,13 +32,13 @@ namespace UnityEngine
 
     public static class Physics2D
     {
-        public static Collider2D[] found = { };
+        public static Collider2D[] found;
         public static Collider2D[] OverlapBoxAll(Vector3 point, Vector3 size, float angle, int layerMask) => found;
     }
 
     public static class Input
     {
-        public static string down = "";
+        public static string down;
         public static bool GetButtonDown(string buttonName) => down.Contains(buttonName);
         public static bool GetKeyDown(KeyCode key) => down.Contains(key.ToString());
     }
